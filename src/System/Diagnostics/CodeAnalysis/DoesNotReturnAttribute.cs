@@ -1,0 +1,12 @@
+namespace System.Diagnostics.CodeAnalysis
+{
+    ///<summary>Specifies that a method that will never return under any circumstance.</summary>
+    [ExcludeFromCodeCoverage]
+    [DebuggerNonUserCode]
+    [AttributeUsage(AttributeTargets.Method, Inherited = false)]
+    internal sealed class DoesNotReturnAttribute : Attribute
+    {
+        /// <summary>Initializes the attribute.</summary>
+        public DoesNotReturnAttribute() { }
+    }
+}
